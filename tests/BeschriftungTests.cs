@@ -21,8 +21,9 @@ namespace IxneDex.Translation.IBE.Tests {
 
         [Fact]
         public void LookupByKeyFindsTheLabelOrGivesNull() {
-            Assert.Equal(Beschriftung.CH, Beschriftung.ResourceManager.GetString("CH", Beschriftung.Culture));
-            Assert.Equal("Schweiz", Beschriftung.ResourceManager.GetString("CH", Beschriftung.Culture));
+            string schweiz = Beschriftung.ResourceManager.GetString("CH", Beschriftung.Culture);
+            Assert.Equal(Beschriftung.CH, schweiz);
+            Assert.Equal("Schweiz", schweiz);
             Assert.Null(Beschriftung.ResourceManager.GetString("QQ", Beschriftung.Culture));
         }
 
